@@ -12,7 +12,7 @@ db() {
 SELECT 'CREATE ROLE pmay_hfa LOGIN PASSWORD ''pmay_hfa''' WHERE NOT EXISTS (SELECT 1 FROM pg_roles WHERE rolname = 'pmay_hfa')\gexec
 SELECT 'CREATE DATABASE pmay_hfa OWNER pmay_hfa' WHERE NOT EXISTS (SELECT 1 FROM pg_database WHERE datname = 'pmay_hfa')\gexec
 SQL
-    PGPASSWORD=pmay_hfa psql -q -v ON_ERROR_STOP=1 -h localhost -U pmay_hfa -d pmay_hfa -f db/schema.sql
+    PGPASSWORD=pmay_hfa PGOPTIONS="-c client_min_messages=warning" psql -q -v ON_ERROR_STOP=1 -h localhost -U pmay_hfa -d pmay_hfa -f db/schema.sql
 }
 
 start() {
