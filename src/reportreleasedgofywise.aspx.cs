@@ -45,6 +45,7 @@ namespace pmay_hfa
 
         protected void ddlULB_SelectedIndexChanged(object sender, EventArgs e)
         {
+            divlast.Visible = false;
             ddlProjectYear.Items.Clear();
             ddlProjectYear.Items.Add(new ListItem("--Select--", "0"));
             using (NpgsqlConnection con = new NpgsqlConnection(strcon))
@@ -64,6 +65,7 @@ namespace pmay_hfa
 
         protected void btnShow_Click(object sender, EventArgs e)
         {
+            divlast.Visible = false;
             if (ddlULB.SelectedValue == "0")
             {
                 ShowMessage("Please select ULB");

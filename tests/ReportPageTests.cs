@@ -64,6 +64,11 @@ public class ReportPageTests
         var c = await ChooseUlb("X" + id);
 
         Assert.Equal(new[] { ("0", "--Select--"), ("2017-18", "2017-18"), ("2019-20", "2019-20") }, c.Options("ddlProjectYear"));
+
+        await c.Post(("ddlProjectYear", "2017-18"), ("btnShow", "Show"));
+        Assert.Contains("tableReport", c.Html);
+        await c.Post(("__EVENTTARGET", "ddlULB"), ("ddlULB", "Y" + id));
+        Assert.DoesNotContain("tableReport", c.Html);
     }
 
     [Fact]
@@ -168,8 +173,8 @@ public class ReportPageTests
         Assert.Contains("alert('Please select ULB');", c.Html);
         Assert.DoesNotContain("tableReport", c.Html);
 
-        c = await ChooseUlb(ulb);
-        await c.Post(("btnShow", "Show"));
+        c = await ShowReport(ulb, "2019-20");
+        await c.Post(("ddlProjectYear", "0"), ("btnShow", "Show"));
         Assert.Contains("alert('Please select Project Year');", c.Html);
         Assert.DoesNotContain("tableReport", c.Html);
 
